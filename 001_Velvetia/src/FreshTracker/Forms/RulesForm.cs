@@ -7,7 +7,6 @@ using System.ComponentModel;
 using Velvetia.Core.Erroo;
 using Velvetia.Core.Utils;
 using Velvetia.FreshTracker.Entity;
-using Velvetia.FreshTracker.Library;
 using Velvetia.FreshTracker.Properties;
 using Velvetia.FreshTracker.Controller;
 
