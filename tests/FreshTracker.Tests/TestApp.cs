@@ -68,10 +68,30 @@ namespace FreshTracker.Tests
             return condition();
         }
 
+        /// <summary>Shows a form with the window messages dispatched on this thread, as Application.Run does.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Gets a control of a form by its name.</summary>
+        public static T Control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
         /// <summary>Gets a private member of a form, such as a control that has no name in Controls.</summary>
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Runs a private event handler of a form, as a click on a picture does.</summary>
+        public static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         private static string FindRepo()
@@ -98,11 +118,17 @@ namespace FreshTracker.Tests
         /// <summary>Time entries created so far, one JSON object each.</summary>
         public static string[] Entries { get { lock (entries) return entries.ToArray(); } }
 
-        /// <summary>Sets the program's login to the stand-in's account, as it was at first.</summary>
-        public static void Login()
+        /// <summary>Runs the stand-in with its account as it was at first.</summary>
+        public static void Reset()
         {
             if (server == null) Start();
             File.Copy(Path.Combine(TestApp.RepoPath, "stubs/freshbooks/account.json"), account, true);
+        }
+
+        /// <summary>Sets the program's login to the stand-in's account, as it was at first.</summary>
+        public static void Login()
+        {
+            Reset();
             Options.ApiUrl = Url;
             Options.ApiToken = Token;
         }

@@ -252,6 +252,7 @@ namespace Velvetia.FreshTracker
                             temp.AddRange(FreshBooks.GetTasks(p));
                         }
                         Tasks = temp;
+                        LastRefresh = DateTime.Now;
                         Maintenance.Log("Refreshed data from FreshBooks.", false);
                     }
                     catch (Exception ex)

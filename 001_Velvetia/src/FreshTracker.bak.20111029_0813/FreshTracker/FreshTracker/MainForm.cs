@@ -555,7 +555,7 @@ namespace Velvetia.FreshTracker
         {
             if (!workerLocalCache.IsBusy)
             {
-                RefreshLocalCache();
+                RefreshLocalCache(true);
             }
         }
         
@@ -576,12 +576,12 @@ namespace Velvetia.FreshTracker
             LocalCacheRefreshed();
         }
 
-        private void RefreshLocalCache()
+        private void RefreshLocalCache(bool force = false)
         {
             if (!Options.IsLoginSet) { return; }
             this.imgRefresh.Image = Properties.Resources.IcoLoading16;
             this.imgRefresh.Cursor = Cursors.Default;
-            workerLocalCache.RunWorkerAsync();
+            workerLocalCache.RunWorkerAsync(force);
         }
 
         private void LocalCacheRefreshed()
