@@ -28,8 +28,6 @@ namespace FreshTracker.Tests
         {
             App.OnFirstExecution += () => FirstExecutions++;
             AutoTracking.OnAutoTimerTick += (ref string title) => title = WindowTitle;
-            SessionTimer.OnTimerTick += ts => { };
-            SessionTimer.OnTimerAutoStop += ts => AutoStops++;
             LocalCache.OnSessionUploadFailed += s => UploadFailedMessages++;
             LocalCache.OnFailingToUploadData += () => FailingToUploadMessages++;
             LocalCache.OnFailingToSyncManyTimes += () => FailingToSyncMessages++;
@@ -46,6 +44,12 @@ namespace FreshTracker.Tests
         {
             Directory.CreateDirectory(folder);
             App.Init(Path.Combine(folder, "FreshTracker.exe"));
+
+            // The main forms of earlier tests are gone: their timer events go with them
+            foreach (var timerEvent in new[] { "OnTimerTick", "OnTimerAutoStop" })
+                typeof(SessionTimer).GetField(timerEvent, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            SessionTimer.OnTimerTick += ts => { };
+            SessionTimer.OnTimerAutoStop += ts => AutoStops++;
             return App.DataPath;
         }
 

@@ -302,6 +302,7 @@ namespace Velvetia.FreshTracker
                 }
             }
 
+            SaveSession();
             ValidateSync();
         }
 
