@@ -86,7 +86,7 @@ namespace Velvetia.FreshTracker
 
                 if (Convert.ToBoolean(deleteCell.Value))
                 {
-                    gridRules.Rows.RemoveAt(i);
+                    LocalCache.Rules.Remove(gridRules.Rows[i].DataBoundItem as Entity.Rule);
                     i--;
                 }
             }
