@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Velvetia.FreshTracker;
@@ -37,7 +36,6 @@ namespace FreshTracker.Tests
         {
             TestApp.Start();
             FreshBooksStandIn.Login();
-            LocalCache.LastRefresh = DateTime.MinValue;
             Program.MainFormObj = new MainForm();
 
             using (var form = TestApp.Show(new RulesForm()))
@@ -69,7 +67,6 @@ namespace FreshTracker.Tests
         {
             TestApp.Start();
             FreshBooksStandIn.Login();
-            LocalCache.LastRefresh = DateTime.MinValue;
             LocalCache.Refresh();
             Options.ShowNotes = false;
             LocalCache.Rules.Add(new Rule { WindowTitle = "checkout.html", Task = LocalCache.Tasks.First(t => t.Id == 32 && t.Project.Id == 21), Enabled = true });

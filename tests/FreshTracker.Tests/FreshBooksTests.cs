@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,7 +47,6 @@ namespace FreshTracker.Tests
         {
             var data = TestApp.Start();
             FreshBooksStandIn.Login();
-            LocalCache.LastRefresh = DateTime.MinValue;
 
             LocalCache.Refresh();
 
@@ -72,19 +70,15 @@ namespace FreshTracker.Tests
         {
             var data = TestApp.Start();
             FreshBooksStandIn.Login();
-            LocalCache.LastRefresh = DateTime.MinValue;
             LocalCache.Refresh();
             Options.LastProjectId = 23;
             Options.LastTaskId = 33;
-            Options.CheckUpdates = false;
-            Options.ReportErrors = false;
             Options.Save();
 
             TestApp.Start(Path.GetDirectoryName(Path.GetDirectoryName(data)));
-            LocalCache.LastRefresh = DateTime.MinValue;
             FreshBooksStandIn.AddTask(35, "Support", 23);
 
-            using (var form = TestApp.Show(new MainForm()))
+            using (var form = TestApp.ShowMain())
             {
                 var projects = TestApp.Control<ComboBox>(form, "cboProjects");
                 var tasks = TestApp.Control<ComboBox>(form, "cboTasks");

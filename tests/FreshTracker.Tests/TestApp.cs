@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Velvetia.FreshTracker;
+using Velvetia.FreshTracker.Controller;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -44,6 +45,7 @@ namespace FreshTracker.Tests
         {
             Directory.CreateDirectory(folder);
             App.Init(Path.Combine(folder, "FreshTracker.exe"));
+            LocalCache.LastRefresh = DateTime.MinValue;
 
             // The main forms of earlier tests are gone: their timer events go with them
             foreach (var timerEvent in new[] { "OnTimerTick", "OnTimerAutoStop" })
@@ -78,6 +80,14 @@ namespace FreshTracker.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             form.Show();
             return form;
+        }
+
+        /// <summary>Shows the main window as the start does, with no update check or error report on its worker.</summary>
+        public static MainForm ShowMain()
+        {
+            Options.CheckUpdates = false;
+            Options.ReportErrors = false;
+            return Program.MainFormObj = Show(new MainForm());
         }
 
         /// <summary>Gets a control of a form by its name.</summary>

@@ -13,10 +13,8 @@ namespace FreshTracker.Tests
         public void StartCountsAndEscPausesThenResets()
         {
             TestApp.Start();
-            Options.CheckUpdates = false;
-            Options.ReportErrors = false;
 
-            using (var form = TestApp.Show(new MainForm()))
+            using (var form = TestApp.ShowMain())
             {
                 form.TimerStart();
                 Assert.True(SessionTimer.Running);
@@ -57,16 +55,13 @@ namespace FreshTracker.Tests
         {
             var data = TestApp.Start();
             FreshBooksStandIn.Login();
-            LocalCache.LastRefresh = DateTime.MinValue;
             LocalCache.Refresh();
             Options.LastProjectId = 21;
             Options.LastTaskId = 32;
             Options.Round = 0.25;
-            Options.CheckUpdates = false;
-            Options.ReportErrors = false;
             var count = FreshBooksStandIn.Entries.Length;
 
-            using (var form = TestApp.Show(new MainForm()))
+            using (var form = TestApp.ShowMain())
             {
                 Assert.True(TestApp.WaitFor(() => TestApp.Control<ComboBox>(form, "cboTasks").SelectedItem != null));
                 form.TimerStart();

@@ -2,7 +2,6 @@ using System.IO;
 using System.Windows.Forms;
 using Velvetia.Core.Utils;
 using Velvetia.FreshTracker;
-using Velvetia.FreshTracker.Controller;
 using Xunit;
 
 namespace FreshTracker.Tests
@@ -13,9 +12,7 @@ namespace FreshTracker.Tests
         public void ClosingTheMainWindowShowsTheMiniWindowThatRunsTheTimer()
         {
             TestApp.Start();
-            Options.CheckUpdates = false;
-            Options.ReportErrors = false;
-            var main = Program.MainFormObj = TestApp.Show(new MainForm());
+            var main = TestApp.ShowMain();
 
             main.Close();
             var mini = main.Mini;
@@ -39,11 +36,9 @@ namespace FreshTracker.Tests
         public void ExitShowsTheDonateWindowOnAFirstRunAndSavesTheOptions()
         {
             var data = TestApp.Start();
-            Options.CheckUpdates = false;
-            Options.ReportErrors = false;
             Options.CurrentVersion = "1.0.0";
             Options.LastProjectId = 23;
-            var main = Program.MainFormObj = TestApp.Show(new MainForm());
+            var main = TestApp.ShowMain();
             TrayMenu(main, "trayMenuTopMost");
             TrayMenu(main, "trayMenuShowMini");
             var position = main.Left;
