@@ -25,15 +25,16 @@ namespace FreshTracker.Tests
             {
                 listener.Prefixes.Add(ConfigUtil.GetConfig("Velvetia.AppUrl"));
                 listener.Start();
-                var request = listener.GetContextAsync();
+                var request = listener.BeginGetContext(null, null);
                 var check = new Thread(Maintenance.CheckForUpdates) { IsBackground = true };
                 check.Start();
 
-                Assert.True(request.Wait(10000));
-                Assert.Equal("/FreshTracker/Version.txt", request.Result.Request.Url.AbsolutePath);
+                Assert.True(request.AsyncWaitHandle.WaitOne(10000));
+                var context = listener.EndGetContext(request);
+                Assert.Equal("/FreshTracker/Version.txt", context.Request.Url.AbsolutePath);
                 var version = Encoding.UTF8.GetBytes(AssemblyUtil.GetFriendlyVersion(null));
-                request.Result.Response.OutputStream.Write(version, 0, version.Length);
-                request.Result.Response.Close();
+                context.Response.OutputStream.Write(version, 0, version.Length);
+                context.Response.Close();
 
                 Assert.True(check.Join(10000));
             }
