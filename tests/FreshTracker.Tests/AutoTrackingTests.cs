@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Velvetia.FreshTracker;
@@ -78,9 +79,13 @@ namespace FreshTracker.Tests
             using (var form = TestApp.Show(new RulesForm()))
             {
                 Assert.Equal("00:02", TestApp.Control<DataGridView>(form, "gridRules")["colCurrentSession", 0].Value);
+                // The entries at the stand-in as soon as the worker's AutoTracking.Save returns, as the exit goes on then
+                string[] sent = null;
+                TestApp.Field<BackgroundWorker>(form, "workerUpload").DoWork += (s, e) => sent = FreshBooksStandIn.Entries;
                 TestApp.Invoke(form, "panSave_Click");
+                Assert.True(TestApp.WaitFor(() => sent != null));
 
-                Assert.Contains("\"task_id\": \"32\", \"project_id\": \"21\", \"hours\": \"0.04\"", FreshBooksStandIn.WaitForEntry(count));
+                Assert.Contains("\"task_id\": \"32\", \"project_id\": \"21\", \"hours\": \"0.04\"", sent.Skip(count).Single());
                 Assert.Empty(AutoTracking.Sessions);
                 Assert.False(AutoTracking.HasSessionsToUpload);
             }

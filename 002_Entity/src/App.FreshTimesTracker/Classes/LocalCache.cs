@@ -381,7 +381,7 @@ namespace Velvetia.FreshTracker
         /// <summary>
         /// Uploads session asynchronously.
         /// </summary>
-        private static void UploadSessionAsync(Object session)
+        internal static void UploadSessionAsync(Object session)
         {
             Session s = session as Session;
 
