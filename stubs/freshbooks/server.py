@@ -4,8 +4,9 @@
 Usage: server.py PORT TOKEN [ACCOUNT.json]
 Serves http://127.0.0.1:PORT/api/2.1/xml-in from the account data file (account.json beside this file by
 default), read at every request: staff.current, client.list, project.list (client_id filter, empty for the
-projects with no client), task.list (project_id filter) and time_entry.create, whose entries are kept in
-memory and printed, one JSON line each; an entry for a task or project that the account lacks fails.
+projects with no client), task.list (project_id filter), time_entry.create, whose entries are kept in
+memory and printed, one JSON line each (an entry for a task or project that the account lacks fails), and
+time_entry.list (date_from and date_to filters), the newest entry first.
 A wrong token gets 401.
 """
 import base64
@@ -59,6 +60,11 @@ def answer(request, account):
             entries.append(entry)
             print(json.dumps(entry), flush=True)
             ET.SubElement(response, "time_entry_id").text = str(entry["time_entry_id"])
+    elif method == "time_entry.list":
+        first, last = request.findtext("date_from") or "", request.findtext("date_to") or "9999"
+        clients = {p["project_id"]: p["client_id"] or 0 for p in account["projects"]}
+        listing(response, "time_entry", [dict(e, client_id=clients.get(int(e["project_id"]), 0))
+                                         for e in reversed(entries) if first <= e["date"] <= last])
     else:
         response.set("status", "fail")
         ET.SubElement(response, "error").text = "Unknown method."

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -37,9 +38,10 @@ namespace FreshTracker.Tests
         {
             TestApp.Start();
             FreshBooksStandIn.Login();
-            Options.ApiToken = "not-the-token";
 
-            Assert.Equal(0, FreshBooks.TestLogin(Options.ApiUrl, Options.ApiToken));
+            Assert.Equal(0, FreshBooks.TestLogin(Options.ApiUrl, "not-the-token"));
+            Options.ApiToken = "not-the-token";
+            Assert.Equal(1, FreshBooks.TestLogin(FreshBooksStandIn.Url, FreshBooksStandIn.Token));
         }
 
         [Fact]
@@ -63,6 +65,14 @@ namespace FreshTracker.Tests
             FreshBooksStandIn.AddTask(35, "Support", 21);
             LocalCache.Refresh();
             Assert.DoesNotContain(LocalCache.Tasks, t => t.Id == 35);
+
+            // A project of a client that the list leaves out, as an archived one
+            FreshBooksStandIn.AddProject(25, "Archive", 13);
+            LocalCache.LastRefresh = DateTime.MinValue;
+            LocalCache.Refresh();
+            Assert.Equal(13, LocalCache.Projects.Find(25).Client.Id);
+            Assert.Contains(LocalCache.Tasks, t => t.Id == 35);
+            Assert.False(LocalCache.Refreshing);
         }
 
         [Fact]

@@ -67,6 +67,12 @@ namespace FreshTracker.Tests
             Assert.Equal(1.5, session.Hours);
             Assert.Equal("Homepage", session.Notes);
             Assert.Equal(21, session.Task.Project.Id);
+
+            // A corrupt clients file at a new start
+            File.WriteAllText(data + "Clients.xml", "<ClientCollection");
+            LocalCache.Clients = null;
+            LocalCache.LoadClient();
+            Assert.Equal(Messages.Internal, Assert.Single(LocalCache.Clients).Organization);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -44,6 +45,8 @@ namespace FreshTracker.Tests
         public static string Start(string folder)
         {
             Directory.CreateDirectory(folder);
+            // As on a machine whose culture writes decimals with a comma, on this thread and on the pool's
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
             App.Init(Path.Combine(folder, "FreshTracker.exe"));
             LocalCache.LastRefresh = DateTime.MinValue;
 
@@ -152,6 +155,13 @@ namespace FreshTracker.Tests
         {
             File.WriteAllText(account, File.ReadAllText(account).Replace("\"tasks\": [",
                 "\"tasks\": [{\"task_id\": " + id + ", \"name\": \"" + name + "\", \"project_ids\": [" + projectId + "]},"));
+        }
+
+        /// <summary>Adds a project to the account.</summary>
+        public static void AddProject(int id, string name, int clientId)
+        {
+            File.WriteAllText(account, File.ReadAllText(account).Replace("\"projects\": [",
+                "\"projects\": [{\"project_id\": " + id + ", \"name\": \"" + name + "\", \"client_id\": " + clientId + "},"));
         }
 
         /// <summary>Waits for the next time entry after those already counted.</summary>

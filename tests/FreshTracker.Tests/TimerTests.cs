@@ -73,6 +73,9 @@ namespace FreshTracker.Tests
 
                 var entry = FreshBooksStandIn.WaitForEntry(count);
                 Assert.Contains("\"task_id\": \"32\", \"project_id\": \"21\", \"hours\": \"0.25\", \"date\": \"" + DateTime.Now.ToString("yyyy-MM-dd") + "\", \"notes\": \"Checkout page\"", entry);
+                var last = FreshBooks.GetLastSession();
+                Assert.Equal("Checkout page", last.Notes);
+                Assert.Equal(0.25, last.Hours);
                 Assert.Equal(0, SessionTimer.Seconds);
                 Assert.False(TestApp.Control<Panel>(form, "panNotes").Visible);
             }
@@ -87,6 +90,9 @@ namespace FreshTracker.Tests
 
             session.Round();
 
+            Assert.Equal(0.5, session.Hours, 6);
+            Options.Round = 0.10;
+            session.Round();
             Assert.Equal(0.5, session.Hours, 6);
             Assert.False(new Session { TempSeconds = 50 }.HasMinimumTime);
             Assert.True(new Session { TempSeconds = 61 }.HasMinimumTime);

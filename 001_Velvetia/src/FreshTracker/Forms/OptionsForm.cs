@@ -123,23 +123,17 @@ namespace Velvetia.FreshTracker
                 return false;
             }
 
-            var oldUrl = Options.ApiUrl;
-            var oldToken = Options.ApiToken;
-
-            Options.ApiUrl = apiUrl;
-            Options.ApiToken = apiToken;
-
             var userId = FreshBooks.TestLogin(apiUrl, apiToken);
 
             if (userId == 0)
             {
-                Options.ApiUrl = oldUrl;
-                Options.ApiToken = oldToken;
                 MessageBox.Show(Messages.ErrorInvalidLogin, Messages.LoginDetails, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return false;
             }
 
+            Options.ApiUrl = apiUrl;
+            Options.ApiToken = apiToken;
             Options.UserId = userId;
 
             if (otherAccount)

@@ -43,6 +43,10 @@ namespace Velvetia.FreshTracker
         /// </summary>
         public static SessionCollection Sessions { get; set; }
         /// <summary>
+        /// Guards the list of unsubmited sessions, which uploads on other threads change.
+        /// </summary>
+        private static readonly object SessionsLock = new object();
+        /// <summary>
         /// Gets or sets the list of rules.
         /// </summary>
         public static RuleCollection Rules { get; set; }
@@ -248,11 +252,12 @@ namespace Velvetia.FreshTracker
                         TaskCollection temp = new TaskCollection();
                         foreach (Project p in Projects)
                         {
-                            p.Client = Clients.Find(p.Client.Id);
+                            p.Client = Clients.Find(p.Client.Id) ?? p.Client; // a client not listed, such as an archived one, keeps its id
                             temp.AddRange(FreshBooks.GetTasks(p));
                         }
                         Tasks = temp;
                         LastRefresh = DateTime.Now;
+                        DownloadFailures = 0;
                         Maintenance.Log("Refreshed data from FreshBooks.", false);
                     }
                     catch (Exception ex)
@@ -264,6 +269,7 @@ namespace Velvetia.FreshTracker
                     Clients.Sort(delegate(Client s1, Client s2) { return s1.DisplayMember.CompareTo(s2.DisplayMember); });
                     Projects.Sort(delegate(Project s1, Project s2) { return s1.DisplayMember.CompareTo(s2.DisplayMember); });
                     Tasks.Sort(delegate(Task s1, Task s2) { return s1.DisplayMember.CompareTo(s2.DisplayMember); });
+                    Refreshing = false;
                 }
             }
 
@@ -273,8 +279,6 @@ namespace Velvetia.FreshTracker
             SaveTask();
             SaveProject();
             SaveClient();
-
-            Refreshing = false;
         }
 
         /// <summary>
@@ -282,27 +286,31 @@ namespace Velvetia.FreshTracker
         /// </summary>
         public static void UploadSavedSessions()
         {
-            for (int i = 0; i < Sessions.Count; ++i)
+            lock (SessionsLock)
             {
-                try
+                for (int i = 0; i < Sessions.Count; ++i)
                 {
-                    if (FreshBooks.UploadSession(Sessions[i]))
+                    try
                     {
-                        Sessions.RemoveAt(i);
-                        i--;
+                        if (FreshBooks.UploadSession(Sessions[i]))
+                        {
+                            Sessions.RemoveAt(i);
+                            i--;
+                        }
+                        else
+                            UploadFailures++;
                     }
-                    else
+                    catch (Exception ex)
+                    {
+                        ErrorHandler.Handle(ex);
                         UploadFailures++;
+                        Maintenance.Log("Error uploading sessions to FreshBooks: " + ex.Message, false);
+                    }
                 }
-                catch (Exception ex)
-                {
-                    ErrorHandler.Handle(ex);
-                    UploadFailures++;
-                    Maintenance.Log("Error uploading sessions to FreshBooks: " + ex.Message, false);
-                }
-            }
+                if (Sessions.Count == 0) UploadFailures = 0; // all sent: the failures are over
 
-            SaveSession();
+                SaveSession();
+            }
             ValidateSync();
         }
 
@@ -391,9 +399,12 @@ namespace Velvetia.FreshTracker
 
             if (!FreshBooks.UploadSession(s))
             {
-                Sessions.Add(s);
-                SaveSession();
-                UploadFailures++;
+                lock (SessionsLock)
+                {
+                    Sessions.Add(s);
+                    SaveSession();
+                    UploadFailures++;
+                }
 
                 if (UploadFailures < 3)
                     OnSessionUploadFailedInvoker(s);
@@ -424,6 +435,12 @@ namespace Velvetia.FreshTracker
             catch (Exception ex)
             {
                 ErrorHandler.Handle(ex);
+            }
+
+            if (Clients == null)
+            {
+                Clients = new ClientCollection();
+                Clients.Add(Client.Internal());
             }
         }
 
