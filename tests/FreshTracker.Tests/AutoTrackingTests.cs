@@ -45,6 +45,9 @@ namespace FreshTracker.Tests
                 AddRuleInForm(form, "homepage.psd", 31);
                 AddRuleInForm(form, "Ledger", 33);
                 TestApp.Control<DataGridView>(form, "gridRules")["colDelete", 1].Value = true;
+                form.ShowNotes();
+                Assert.True(TestApp.Field<DataGridViewColumn>(form, "colNotes").Visible);
+                form.CancelSave();
 
                 TestApp.Invoke(form, "imgStatus_Click");
                 Assert.True(Options.EnableRules);
@@ -83,6 +86,7 @@ namespace FreshTracker.Tests
                 string[] sent = null;
                 TestApp.Field<BackgroundWorker>(form, "workerUpload").DoWork += (s, e) => sent = FreshBooksStandIn.Entries;
                 TestApp.Invoke(form, "panSave_Click");
+                form.SaveAndUpload();
                 Assert.True(TestApp.WaitFor(() => sent != null));
 
                 Assert.Contains("\"task_id\": \"32\", \"project_id\": \"21\", \"hours\": \"0.04\"", sent.Skip(count).Single());

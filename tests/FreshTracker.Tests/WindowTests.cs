@@ -29,6 +29,7 @@ namespace FreshTracker.Tests
             TestApp.Invoke(mini, "MiniForm_DoubleClick");
             Assert.True(main.Visible);
             Assert.True(mini.IsDisposed);
+            Assert.Null(main.Mini);
             main.Dispose();
         }
 

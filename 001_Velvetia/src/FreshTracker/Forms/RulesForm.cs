@@ -140,7 +140,7 @@ namespace Velvetia.FreshTracker
         // Add rule
         private void imgAddRule_Click(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(txtWindowTitle.Text))
+            if (String.IsNullOrWhiteSpace(txtWindowTitle.Text))
             {
                 //The window title field cannot be empty
                 MessageBox.Show(Messages.EnterRuleWindowTitle, Messages.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -428,6 +428,13 @@ namespace Velvetia.FreshTracker
         //Completed
         private void workerUpload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            ShowWorkerError(e);
+
+            if (IsDisposed)
+            {
+                return;
+            }
+
             ResetGrid();
         }
 
@@ -444,6 +451,13 @@ namespace Velvetia.FreshTracker
         //Completed
         private void workerRefreshData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            ShowWorkerError(e);
+
+            if (IsDisposed)
+            {
+                return;
+            }
+
             cboTasks.DataSource = LocalCache.Tasks;
             cboTasks.DisplayMember = "FullDisplayMember";
             cboTasks.Enabled = true;
@@ -461,6 +475,16 @@ namespace Velvetia.FreshTracker
 
         #region Helpers
 
+        //Log and tell the user that a background job with FreshBooks failed
+        private void ShowWorkerError(RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                ErrorHandler.Handle(e.Error);
+                MessageBox.Show(Messages.ErrorWebRequest, Messages.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         //Display notes pane
         public void ShowNotes()
         {
@@ -473,7 +497,7 @@ namespace Velvetia.FreshTracker
 
                 //Allow editing notes only when criteria are met
 
-                if (canEdit && gridRules["colCurrentSession", i].Value.ToString() != "00:00")
+                if (canEdit && Convert.ToString(gridRules["colCurrentSession", i].Value) != "00:00")
                 {
                     gridRules["colNotes", i].ReadOnly = false;
                 }
@@ -516,6 +540,11 @@ namespace Velvetia.FreshTracker
         public void SaveAndUpload()
         {
             //Disable the grid trying to save to FreshBooks in the background
+
+            if (workerUpload.IsBusy)
+            {
+                return;
+            }
 
             gridRules.Enabled = false;
             workerUpload.RunWorkerAsync();

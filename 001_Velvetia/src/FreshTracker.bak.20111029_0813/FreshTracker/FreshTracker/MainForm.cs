@@ -270,6 +270,7 @@ namespace Velvetia.FreshTracker
             {
                 Mini.Close();
                 Mini.Dispose();
+                Mini = null;
             }
         }
         #endregion
@@ -573,6 +574,11 @@ namespace Velvetia.FreshTracker
 
         private void workerLocalCache_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ErrorHandler.Handle(e.Error);
+                MessageBox.Show(Messages.ErrorWebRequest, Messages.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             LocalCacheRefreshed();
         }
 
