@@ -36,6 +36,12 @@ namespace FreshTracker.Tests
             Assert.Equal(welcomes + 1, TestApp.FirstExecutions);
             Assert.False(Options.TopMost);
             Assert.Equal(0.5, Options.Opacity);
+
+            // A config cut short, as by a crash while it was written, starts with the defaults
+            File.WriteAllText(data + "Config.xml", "<FreshTracker><Config><TopMost>False</TopMost><Opa");
+            TestApp.Start(Path.GetDirectoryName(Path.GetDirectoryName(data)));
+            Assert.True(Options.TopMost);
+            Assert.Equal(0.8, Options.Opacity);
         }
 
         [Fact]
