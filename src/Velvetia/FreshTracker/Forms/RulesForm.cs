@@ -246,7 +246,7 @@ namespace Velvetia.FreshTracker
 
             //Decide what to do based on the column name
 
-            switch (gridRules.Columns[e.ColumnIndex].Name)
+            switch (columnObj.Name)
             {
                 //Add the notes text
             
