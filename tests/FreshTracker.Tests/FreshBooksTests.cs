@@ -47,7 +47,7 @@ namespace FreshTracker.Tests
         [Fact]
         public void RefreshCachesClientsProjectsAndTasksAtMostEveryFiveMinutes()
         {
-            var data = TestApp.Start();
+            TestApp.Start();
             FreshBooksStandIn.Login();
 
             LocalCache.Refresh();

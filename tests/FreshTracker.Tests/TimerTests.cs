@@ -53,7 +53,7 @@ namespace FreshTracker.Tests
         [Fact]
         public void SavedSessionWithNotesBecomesATimeEntry()
         {
-            var data = TestApp.Start();
+            TestApp.Start();
             FreshBooksStandIn.Login();
             LocalCache.Refresh();
             Options.LastProjectId = 21;
