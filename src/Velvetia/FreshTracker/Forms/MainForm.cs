@@ -574,11 +574,7 @@ namespace Velvetia.FreshTracker
 
         private void workerLocalCache_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Error != null)
-            {
-                ErrorHandler.Handle(e.Error);
-                MessageBox.Show(Messages.ErrorWebRequest, Messages.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Program.ShowWorkerError(e);
             LocalCacheRefreshed();
         }
 

@@ -428,7 +428,7 @@ namespace Velvetia.FreshTracker
         //Completed
         private void workerUpload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            ShowWorkerError(e);
+            Program.ShowWorkerError(e);
 
             if (IsDisposed)
             {
@@ -451,7 +451,7 @@ namespace Velvetia.FreshTracker
         //Completed
         private void workerRefreshData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            ShowWorkerError(e);
+            Program.ShowWorkerError(e);
 
             if (IsDisposed)
             {
@@ -474,16 +474,6 @@ namespace Velvetia.FreshTracker
         #endregion
 
         #region Helpers
-
-        //Log and tell the user that a background job with FreshBooks failed
-        private void ShowWorkerError(RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error != null)
-            {
-                ErrorHandler.Handle(e.Error);
-                MessageBox.Show(Messages.ErrorWebRequest, Messages.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
 
         //Display notes pane
         public void ShowNotes()
